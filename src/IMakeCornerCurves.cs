@@ -11,6 +11,6 @@ namespace HYCoordinate
     /// </summary>
     public interface IMakeCornerCurves
     {
-        List<Curve> GetCornerBoundryCurves(ThreeInputDataPacker input, out XYZ startPoint_Mid, out XYZ endPoint_Mind);
+        List<Curve> GetCornerBoundryCurves(ThreeInputDataPacker input, out XYZ startPoint_Mid, out XYZ endPoint_Mid);
     }
 }
